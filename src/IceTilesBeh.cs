@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class IceTilesBeh : MonoBehaviour
+public partial class IceTilesBeh : MonoBehaviour
 {
     [SerializeField]
     MeshRenderer _iceDecal;

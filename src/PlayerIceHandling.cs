@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class PlayerIceHandling : MonoBehaviour
+{
+    public bool IsCarryingIce;
+}
